@@ -46,6 +46,55 @@ namespace WeltaTo {
         VBR_ABR = 4,
     }
     
+    public enum FileSeekConstants
+    {
+        BEGIN_POS = 0,
+    }
+    
+    public enum FrequencyConstants
+    {
+        FQ_8_KHZ = 8000,
+        FQ_44_KHZ = 44100,
+    }
+    
+    public enum BitrateConstants
+    {
+        BR_NONE = 0,
+        BR_128_KBPS = 128,
+    }
+    
+    public enum ChannelsConstants
+    {
+        MONO = 1,
+        STEREO = 2,
+    }
+    
+    public enum BitsPerSampleConstants
+    {
+        BPS_3_BIT = 3,
+        BPS_4_BIT = 4,
+        BPS_16_BIT = 16,
+    }
+    
+    public enum ALF2CDBitrateConstants
+    {
+        ALF2CD_256_KBPS = 256,
+    }
+    
+    public enum FormatTypeConstants
+    {
+        DEFAULT = 0,
+    }
+    
+    public enum FlagOpen
+    {
+        READ = 1,
+    }
+    
+    public enum ErrorConstants
+    {
+    }
+    
     /// <summary>
     /// The Guid must match the interface ID the native component exposes; changing it makes casts
     /// to this interface fail at runtime.
@@ -101,6 +150,127 @@ namespace WeltaTo {
         int SeekFile(
                         [In()] int nSamples, 
                         [In()] FileSeekConstants Origin = FileSeekConstants.BEGIN_POS);
+
+        [DispId(10)]
+        int nSamples
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(10)]
+            get;
+        }
+
+        [DispId(11)]
+        FrequencyConstants Frequency
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(11)]
+            get;
+        }
+
+        [DispId(12)]
+        short Status
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(12)]
+            get;
+        }
+
+        [DispId(13)]
+        ChannelsConstants nChannels
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(13)]
+            get;
+        }
+
+        [DispId(14)]
+        string FormatString
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(14)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(16)]
+        BitsPerSampleConstants BitsPerSample
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(16)]
+            get;
+        }
+
+        [DispId(17)]
+        int Bitrate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(17)]
+            get;
+        }
+
+        [DispId(18)]
+        int Duration
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(18)]
+            get;
+        }
+
+        [DispId(19)]
+        ErrorConstants LastErrorNum
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(19)]
+            get;
+        }
+
+        [DispId(20)]
+        ChannelsConstants ArrayChannels
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(20)]
+            get;
+        }
+
+        [DispId(21)]
+        FrequencyConstants ArrayFrequency
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(21)]
+            get;
+        }
+
+        [DispId(22)]
+        int FormatTag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(22)]
+            get;
+        }
+
+        [DispId(25)]
+        BitsPerSampleConstants G723BitsPerSample
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(25)]
+            get;
+        }
+
+        [DispId(26)]
+        BitsPerSampleConstants G726BitsPerSample
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(26)]
+            get;
+        }
+
+        [DispId(27)]
+        RawTypeCompressConstants RawTypeCompress
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(27)]
+            get;
+        }
 
         /// <summary>
         /// DispIds 40 to 59 must stay as they are even though they skip numbers after 6, because
@@ -236,6 +406,47 @@ namespace WeltaTo {
                         [In()] BitrateConstants Bitrate = BitrateConstants.BR_128_KBPS, 
                         [In()] short nChannels = 2);
 
+        [DispId(70)]
+        bool WmaFormatEnabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(70)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(70)]
+            set;
+        }
+
+        [DispId(71)]
+        Mp3EncoderConstants Mp3TypeEncoder
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(71)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(71)]
+            set;
+        }
+
+        [DispId(72)]
+        Mp3DecoderConstants Mp3TypeDecoder
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(72)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(72)]
+            set;
+        }
+
+        [DispId(73)]
+        AudioFileLameMp3Encoder Mp3LameEncoder
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(73)]
+            get;
+        }
+
         /// <summary>
         /// This takes no defaults, so every caller must state frequency, bitrate and channels
         /// explicitly.
@@ -286,6 +497,11 @@ namespace WeltaTo {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(3)]
         void SetParamsFromAltPreset([In()] short Preset = 0);
+    }
+    
+    [Guid("0D8051A4-9FCB-4A51-9572-F2E25C7C6DE7")]
+    [ComImport()]
+    public interface AudioFileLameMp3Encoder : IAudioFileLameMp3Encoder {
     }
     
     /// <summary>

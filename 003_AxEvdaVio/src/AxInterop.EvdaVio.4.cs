@@ -554,6 +554,72 @@ namespace AxEvdaVio
             this.value = value;
         }
     }
+
+    public class _INCTEqualizerEvents_MouseDownEvent
+    {
+        
+        public int band;
+        
+        public _INCTEqualizerEvents_MouseDownEvent(int band)
+        {
+            this.band = band;
+        }
+    }
+
+    public class _INCTEqualizerEvents_ValueChangeEvent
+    {
+        
+        public int band;
+        
+        public _INCTEqualizerEvents_ValueChangeEvent(int band)
+        {
+            this.band = band;
+        }
+    }
+
+    public class _INCTSliderAEvents_ValueChangeEvent
+    {
+        
+        public int value;
+        
+        public _INCTSliderAEvents_ValueChangeEvent(int value)
+        {
+            this.value = value;
+        }
+    }
+
+    public class _INCTStepButtonEvents_MouseClickEvent
+    {
+        
+        public bool inButton;
+        
+        public _INCTStepButtonEvents_MouseClickEvent(bool inButton)
+        {
+            this.inButton = inButton;
+        }
+    }
+
+    public class _INCTStepButtonEvents_MouseDownEvent
+    {
+        
+        public bool inButton;
+        
+        public _INCTStepButtonEvents_MouseDownEvent(bool inButton)
+        {
+            this.inButton = inButton;
+        }
+    }
+
+    public class _INCTStepButtonEvents_ValueChangeEvent
+    {
+        
+        public int value;
+        
+        public _INCTStepButtonEvents_ValueChangeEvent(int value)
+        {
+            this.value = value;
+        }
+    }
     /// <summary>
     /// This implements the control's event interface and is handed to ConnectionPointCookie as the
     /// sink. Each callback re-raises on the parent and passes the parent as sender, so subscribers

@@ -17,6 +17,36 @@ namespace EvdaVio
         /// </summary>
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
         void _OnTimer();
+        [DispId(1)]
+        int Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [DispId(2)]
+        BorderEnum BorderStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(4)]
+        int Min { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        int Max { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        ColorStyleEnum Style { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(7)]
+        double Speed { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(8)]
+        int TickInterval { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+        [DispId(9)]
+        int TickWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        int PickWidthPercent { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(11)]
+        uint TickColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] set; }
+        [DispId(12)]
+        uint PickColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        uint TickBackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
+        [DispId(14)]
+        uint BackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] set; }
+        [DispId(15)]
+        OrientationEnum Orientation { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] set; }
+        [DispId(16)]
+        uint BorderColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] set; }
         [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall)]
         void Move(int left, int top, int width, int height);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)]
@@ -30,6 +60,20 @@ namespace EvdaVio
     [ComImport, Guid("24696C9F-87BC-4E72-B4E0-BB11402EA1E5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INCTCMU
     {
+        [DispId(1)]
+        int Max { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [DispId(2)]
+        int Min { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        int Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        uint BackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        uint Color { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        double Speed { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(8)]
+        int TransformPercent { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
         /// <summary>
         /// DispId 9 is only valid for this interface; Register uses a different DispId on every
         /// control.
@@ -52,6 +96,12 @@ namespace EvdaVio
     [ComImport, Guid("66084D21-F2FF-11D5-93A0-F79478D79A3F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INCTFlatButton
     {
+        [DispId(1)]
+        stdole.IFontDisp Font { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [DispId(2)]
+        string Caption { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [param: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
         void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030007)]
@@ -63,11 +113,37 @@ namespace EvdaVio
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
         void _OnTimer();
+        [DispId(2)]
+        int Max { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        int Min { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        int Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        int ThumbLength { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        int TrackWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(7)]
+        bool Ticks { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(9)]
+        BorderEnum TrackStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        double Speed { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(12)]
+        uint TrackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        OrientationEnum Orientation { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
+        [DispId(14)]
+        MousePtrEnum MousePointer { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] set; }
+        [DispId(15)]
+        uint TrackBorderColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] set; }
         /// <summary>
         /// The int is handed to the control unchanged; no range check happens on the managed side.
         /// </summary>
         [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)]
         void SetValue(int Value);
+        [DispId(18)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(18)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(18)] set; }
         [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall)]
         void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
     }
@@ -75,6 +151,26 @@ namespace EvdaVio
     [ComImport, Guid("1831D966-37D1-4676-AF28-E6634E8D6816"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INCTPlayButton
     {
+        [DispId(2)]
+        bool Flat { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(4)]
+        bool Pause { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(6)]
+        bool BorderVisible { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(7)]
+        MousePtrEnum MousePointer { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(8)]
+        bool PlayBtnEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+        [DispId(9)]
+        bool StopBtnEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        bool NextBtnEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(11)]
+        bool PreviousBtnEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] set; }
+        [DispId(12)]
+        bool RecordBtnEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        uint Color { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
         void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
         [DispId(0x60030015), MethodImpl(MethodImplOptions.InternalCall)]
@@ -86,11 +182,23 @@ namespace EvdaVio
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         void _OnTimer();
+        [DispId(2)]
+        BorderEnum BorderStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        bool ShowButtonRecord { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        bool ShowPositionControls { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        bool ShowVolumeControls { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
         /// <summary>
         /// The volume is passed through as is; limits, if any, are applied by the control.
         /// </summary>
         [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
         void ChangeVolume(int Volume);
+        [DispId(7)]
+        uint BorderColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(9)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
         void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
         /// <summary>
@@ -105,6 +213,10 @@ namespace EvdaVio
         void Stop();
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         void Record();
+        [DispId(16)]
+        byte EnableButtons { [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] set; }
+        [DispId(17)]
+        bool Mute { [MethodImpl(MethodImplOptions.InternalCall), DispId(17)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(17)] set; }
     }
 
     [ComImport, Guid("1DAA8B68-31F3-4357-9171-C185C07A1568"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -119,6 +231,28 @@ namespace EvdaVio
     [ComImport, Guid("F7AFA538-9E90-428A-9F60-8D5DB4B3616D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INCTSliderB
     {
+        [DispId(2)]
+        int Max { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        int Min { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        int Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        double Speed { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        OrientationEnum Orientation { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(7)]
+        uint BackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(8)]
+        uint StripColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+        [DispId(9)]
+        uint BorderColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        BorderEnum BorderStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(12)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        MousePtrEnum MousePointer { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030017)]
@@ -142,12 +276,42 @@ namespace EvdaVio
     [ComImport, Guid("A66905A1-E6B4-11D5-93A0-8FCF8308B447"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INCTTimeDisplay
     {
+        [DispId(1)]
+        BorderEnum BorderStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [DispId(2)]
+        DigitEnum DigitStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        bool ShowHours { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        bool ShowMinutes { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        bool ShowSeconds { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        bool ShowMilliseconds { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
         /// <summary>
         /// The argument is a time in milliseconds as an int, so the largest value is about 24.8
         /// days (2,147,483,647 ms).
         /// </summary>
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         void SetTime(int millisec);
+        [DispId(8)]
+        bool ShowInscriptions { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+        [DispId(9)]
+        int Hours { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        int Minutes { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(11)]
+        int Seconds { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] set; }
+        [DispId(12)]
+        int Milliseconds { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        uint DisplayColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
+        [DispId(14)]
+        uint DigitColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] set; }
+        [DispId(15)]
+        uint BorderColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] set; }
+        [DispId(16)]
+        uint InscriptionsColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] set; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
         void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
     }
@@ -155,6 +319,28 @@ namespace EvdaVio
     [ComImport, Guid("50D7C72D-0270-4326-965C-7EE1B37458F7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INCTVolumeButtonA
     {
+        [DispId(2)]
+        IndColorEnum IndColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(4)]
+        int Max { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        int Min { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        int Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(7)]
+        double Speed { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(8)]
+        double StartPos { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+        [DispId(9)]
+        bool Flat { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(11)]
+        bool BorderVisible { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] set; }
+        [DispId(12)]
+        MousePtrEnum MousePointer { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
+        [DispId(14)]
+        uint Color { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] set; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
         void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030017)]
@@ -166,8 +352,145 @@ namespace EvdaVio
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]
         void _OnTimer();
+        [DispId(3)]
+        int Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        int Max { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        int Min { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        double Speed { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(8)]
+        bool Flat { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+        [DispId(9)]
+        uint FaceColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        uint HighlidhtColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(11)]
+        uint ShadowColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] set; }
+        [DispId(13)]
+        VBStyleEnum Style { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
+        [DispId(14)]
+        MousePtrEnum MousePointer { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] set; }
+        [DispId(15)]
+        bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] set; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)]
         void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
+    }
+
+    [ComImport, Guid("73C6D7C0-3933-4206-95E9-A0F982D9CD47"), CoClass(typeof(VELRETORAmpBarClass))]
+    public interface VELRETORAmpBar : INCTAmpBar
+    {
+    }
+
+    [ComImport, Guid("24696C9F-87BC-4E72-B4E0-BB11402EA1E5"), CoClass(typeof(NCTCMUClass))]
+    public interface NCTCMU : INCTCMU
+    {
+    }
+
+    [ComImport, Guid("A66905A3-E6B4-11D5-93A0-8FCF8308B447"), CoClass(typeof(VELRETOREqualizerClass))]
+    public interface VELRETOREqualizer : INCTEqualizer, _INCTEqualizerEvents_Event
+    {
+    }
+
+    [ComImport, Guid("66084D21-F2FF-11D5-93A0-F79478D79A3F"), CoClass(typeof(VELRETORFlatButtonClass))]
+    public interface VELRETORFlatButton : INCTFlatButton, _INCTFlatButtonEvents_Event
+    {
+    }
+
+    [ComImport, Guid("6E29A361-F330-11D5-93A0-C4F96C781B3D"), CoClass(typeof(VELRETORFlatSliderClass))]
+    public interface VELRETORFlatSlider : INCTFlatSlider, _INCTFlatSliderEvents_Event
+    {
+    }
+
+    [ComImport, Guid("1831D966-37D1-4676-AF28-E6634E8D6816"), CoClass(typeof(VELRETORPlayButtonClass))]
+    public interface VELRETORPlayButton : INCTPlayButton, _INCTPlayButtonEvents_Event
+    {
+    }
+
+    [ComImport, Guid("A66905A6-E6B4-11D5-93A0-8FCF8308B447"), CoClass(typeof(VELRETORPlayButtonBClass))]
+    public interface VELRETORPlayButtonB : INCTPlayButtonB, _INCTPlayButtonBEvents_Event
+    {
+    }
+
+    [ComImport, Guid("1DAA8B68-31F3-4357-9171-C185C07A1568"), CoClass(typeof(VELRETORSliderAClass))]
+    public interface VELRETORSliderA : INCTSliderA, _INCTSliderAEvents_Event
+    {
+    }
+
+    [ComImport, Guid("F7AFA538-9E90-428A-9F60-8D5DB4B3616D"), CoClass(typeof(VELRETORSliderBClass))]
+    public interface VELRETORSliderB : INCTSliderB, _INCTSliderBEvents_Event
+    {
+    }
+
+    [ComImport, Guid("E4572D75-935B-425A-9F13-21A58FCAEA7F"), CoClass(typeof(VELRETORStepButtonClass))]
+    public interface VELRETORStepButton : INCTStepButton, _INCTStepButtonEvents_Event
+    {
+    }
+
+    [ComImport, Guid("A66905A1-E6B4-11D5-93A0-8FCF8308B447"), CoClass(typeof(VELRETORTimeDisplayClass))]
+    public interface VELRETORTimeDisplay : INCTTimeDisplay
+    {
+    }
+
+    [ComImport, Guid("50D7C72D-0270-4326-965C-7EE1B37458F7"), CoClass(typeof(VELRETORVolumeButtonAClass))]
+    public interface VELRETORVolumeButtonA : INCTVolumeButtonA, _INCTVolumeButtonAEvents_Event
+    {
+    }
+
+    [ComImport, Guid("3C37CC41-C70E-4B5D-B843-93FAFD7D2E96"), CoClass(typeof(VELRETORVolumeButtonBClass))]
+    public interface VELRETORVolumeButtonB : INCTVolumeButtonB, _INCTVolumeButtonBEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface _INCTEqualizerEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface _INCTFlatButtonEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface _INCTFlatSliderEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface _INCTPlayButtonEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface _INCTPlayButtonBEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface _INCTSliderAEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface _INCTSliderBEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface _INCTStepButtonEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface _INCTVolumeButtonAEvents_Event
+    {
+    }
+
+    [ComVisible(false)]
+    public interface _INCTVolumeButtonBEvents_Event
+    {
     }
 
     /// <summary>
@@ -222,6 +545,37 @@ namespace EvdaVio
         public virtual extern void Move(int left, int top, int width, int height);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)]
         public virtual extern void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
+        // Properties
+        [DispId(1)]
+        public virtual extern int Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [DispId(2)]
+        public virtual extern BorderEnum BorderStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(4)]
+        public virtual extern int Min { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        public virtual extern int Max { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        public virtual extern ColorStyleEnum Style { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(7)]
+        public virtual extern double Speed { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(8)]
+        public virtual extern int TickInterval { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+        [DispId(9)]
+        public virtual extern int TickWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        public virtual extern int PickWidthPercent { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(11)]
+        public virtual extern uint TickColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] set; }
+        [DispId(12)]
+        public virtual extern uint PickColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        public virtual extern uint TickBackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
+        [DispId(14)]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] set; }
+        [DispId(15)]
+        public virtual extern OrientationEnum Orientation { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] set; }
+        [DispId(16)]
+        public virtual extern uint BorderColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] set; }
     }
 
     /// <summary>
@@ -238,6 +592,21 @@ namespace EvdaVio
         public virtual extern void _OnTimer();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
         public virtual extern void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
+        // Properties
+        [DispId(1)]
+        public virtual extern int Max { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [DispId(2)]
+        public virtual extern int Min { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        public virtual extern int Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        public virtual extern double Speed { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(8)]
+        public virtual extern int TransformPercent { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
     }
 
     /// <summary>
@@ -273,6 +642,13 @@ namespace EvdaVio
         public virtual extern void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030007)]
         public virtual extern void _OnTimer();
+        // Properties
+        [DispId(1)]
+        public virtual extern stdole.IFontDisp Font { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [DispId(2)]
+        public virtual extern string Caption { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [param: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
     }
 
     /// <summary>
@@ -292,6 +668,33 @@ namespace EvdaVio
         public virtual extern void SetValue(int Value);
         [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
+        // Properties
+        [DispId(2)]
+        public virtual extern int Max { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        public virtual extern int Min { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        public virtual extern int Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        public virtual extern int ThumbLength { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        public virtual extern int TrackWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(7)]
+        public virtual extern bool Ticks { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(9)]
+        public virtual extern BorderEnum TrackStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        public virtual extern double Speed { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(12)]
+        public virtual extern uint TrackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        public virtual extern OrientationEnum Orientation { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
+        [DispId(14)]
+        public virtual extern MousePtrEnum MousePointer { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] set; }
+        [DispId(15)]
+        public virtual extern uint TrackBorderColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] set; }
+        [DispId(18)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(18)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(18)] set; }
     }
 
     /// <summary>
@@ -323,6 +726,23 @@ namespace EvdaVio
         public virtual extern void Stop();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
         public virtual extern void Record();
+        // Properties
+        [DispId(2)]
+        public virtual extern BorderEnum BorderStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        public virtual extern bool ShowButtonRecord { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        public virtual extern bool ShowPositionControls { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        public virtual extern bool ShowVolumeControls { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(7)]
+        public virtual extern uint BorderColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(9)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(16)]
+        public virtual extern byte EnableButtons { [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] set; }
+        [DispId(17)]
+        public virtual extern bool Mute { [MethodImpl(MethodImplOptions.InternalCall), DispId(17)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(17)] set; }
     }
 
     /// <summary>
@@ -336,6 +756,27 @@ namespace EvdaVio
         public virtual extern void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030015)]
         public virtual extern void _OnTimer();
+        // Properties
+        [DispId(2)]
+        public virtual extern bool Flat { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(4)]
+        public virtual extern bool Pause { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(6)]
+        public virtual extern bool BorderVisible { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(7)]
+        public virtual extern MousePtrEnum MousePointer { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(8)]
+        public virtual extern bool PlayBtnEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+        [DispId(9)]
+        public virtual extern bool StopBtnEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        public virtual extern bool NextBtnEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(11)]
+        public virtual extern bool PreviousBtnEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] set; }
+        [DispId(12)]
+        public virtual extern bool RecordBtnEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
     }
 
     /// <summary>
@@ -365,6 +806,29 @@ namespace EvdaVio
         public virtual extern void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030017)]
         public virtual extern void _OnTimer();
+        // Properties
+        [DispId(2)]
+        public virtual extern int Max { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        public virtual extern int Min { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        public virtual extern int Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        public virtual extern double Speed { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        public virtual extern OrientationEnum Orientation { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(7)]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(8)]
+        public virtual extern uint StripColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+        [DispId(9)]
+        public virtual extern uint BorderColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        public virtual extern BorderEnum BorderStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(12)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        public virtual extern MousePtrEnum MousePointer { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
     }
 
     /// <summary>
@@ -402,6 +866,37 @@ namespace EvdaVio
         /// </summary>
         [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Register([MarshalAs(UnmanagedType.BStr)] string bstrUser, [MarshalAs(UnmanagedType.BStr)] string bstrPassword);
+        // Properties
+        [DispId(1)]
+        public virtual extern BorderEnum BorderStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [DispId(2)]
+        public virtual extern DigitEnum DigitStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        public virtual extern bool ShowHours { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        public virtual extern bool ShowMinutes { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        public virtual extern bool ShowSeconds { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        public virtual extern bool ShowMilliseconds { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(8)]
+        public virtual extern bool ShowInscriptions { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+        [DispId(9)]
+        public virtual extern int Hours { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        public virtual extern int Minutes { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(11)]
+        public virtual extern int Seconds { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] set; }
+        [DispId(12)]
+        public virtual extern int Milliseconds { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        public virtual extern uint DisplayColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
+        [DispId(14)]
+        public virtual extern uint DigitColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] set; }
+        [DispId(15)]
+        public virtual extern uint BorderColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] set; }
+        [DispId(16)]
+        public virtual extern uint InscriptionsColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] set; }
     }
 
 }
