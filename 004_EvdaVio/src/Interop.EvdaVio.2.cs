@@ -29,7 +29,7 @@ namespace EvdaVio
         /// the class.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(1610743831)]
+        [DispId(1610809367)]
         public virtual extern void _OnTimer();
         
         // Properties
@@ -283,7 +283,7 @@ namespace EvdaVio
     {
         
         // Methods
-        [DispId(1610743808)]
+        [DispId(1610809344)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void _OnTimer();
         /// <summary>
