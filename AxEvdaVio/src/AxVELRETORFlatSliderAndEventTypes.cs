@@ -145,7 +145,7 @@ namespace AxEvdaVio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TrackBorderColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TrackBorderColor)));
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TrackBorderColor);
             }
 
             set
@@ -154,10 +154,7 @@ namespace AxEvdaVio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TrackBorderColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                // The int returned by GetOleColorFromColor is reinterpreted as the uint the
-                // control expects. This is an unchecked bit copy, so values with the high bit set
-                // keep their bits.
-                this.ocx.TrackBorderColor = ((uint)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                this.ocx.TrackBorderColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -273,7 +270,7 @@ namespace AxEvdaVio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TrackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TrackColor)));
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.TrackColor);
             }
 
             set
@@ -282,7 +279,7 @@ namespace AxEvdaVio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TrackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.TrackColor = ((uint)(System.Windows.Forms.AxHost.GetOleColorFromColor(value)));
+                this.ocx.TrackColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
             }
         }
         

@@ -262,7 +262,7 @@ namespace AxEvdaVio
                 }
                 // An OLE colour stores red in the low byte. Color.Red (255,0,0) therefore
                 // round-trips through 0x000000FF.
-                return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.Color)));
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.Color);
             }
             set
             {
@@ -733,7 +733,7 @@ namespace AxEvdaVio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Color", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.Color)));
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.Color);
             }
             set
             {
@@ -969,7 +969,7 @@ namespace AxEvdaVio
         
         public _INCTVolumeButtonAEvents_ValueChangeEvent(int value)
         {
-            this.value = ((int)(value));
+            this.value = value;
         }
     }
     
@@ -982,7 +982,7 @@ namespace AxEvdaVio
         
         public _INCTVolumeButtonAEvents_MouseDownEvent(bool inButton)
         {
-            this.inButton = ((bool)(inButton));
+            this.inButton = inButton;
         }
     }
     
@@ -992,7 +992,7 @@ namespace AxEvdaVio
         
         public _INCTVolumeButtonAEvents_MouseClickEvent(bool inButton)
         {
-            this.inButton = ((bool)(inButton));
+            this.inButton = inButton;
         }
     }
     

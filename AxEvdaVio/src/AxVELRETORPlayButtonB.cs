@@ -213,10 +213,9 @@ namespace AxEvdaVio
 				{
 					throw new AxHost.InvalidActiveXStateException("BorderColor", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				// GetOleColorFromColor returns a signed int that is cast to uint; the getter
-				// undoes this with GetColorFromOleColor, so the two always round-trip through the
-				// same OLE encoding.
-				ocx.BorderColor = (uint)AxHost.GetOleColorFromColor(value);
+				// The getter undoes this with GetColorFromOleColor, so the two always round-trip
+				// through the same OLE encoding.
+				ocx.BorderColor = AxHost.GetOleColorFromColor(value);
 			}
 		}
 

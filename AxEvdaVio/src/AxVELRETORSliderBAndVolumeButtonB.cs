@@ -137,7 +137,7 @@ namespace AxEvdaVio {
                 }
                 // OLE colours are 0x00BBGGRR. Color.Red comes back from 0x000000FF, so reading and
                 // writing go through the AxHost converters rather than a raw cast.
-                return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(this.ocx.BackColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.BackColor);
             }
             set {
                 if ((this.ocx == null)) {
@@ -155,7 +155,7 @@ namespace AxEvdaVio {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("StripColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(this.ocx.StripColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.StripColor);
             }
             set {
                 if ((this.ocx == null)) {
@@ -173,7 +173,7 @@ namespace AxEvdaVio {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("BorderColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(this.ocx.BorderColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.BorderColor);
             }
             set {
                 if ((this.ocx == null)) {
@@ -588,7 +588,7 @@ namespace AxEvdaVio {
                 }
                 // Converts the OLE BGR colour to a Color. For example, 0x0000FF00 reads as pure
                 // green.
-                return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(this.ocx.FaceColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.FaceColor);
             }
             set {
                 if ((this.ocx == null)) {
@@ -606,7 +606,7 @@ namespace AxEvdaVio {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("HighlidhtColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(this.ocx.HighlidhtColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.HighlidhtColor);
             }
             set {
                 if ((this.ocx == null)) {
@@ -624,7 +624,7 @@ namespace AxEvdaVio {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ShadowColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(this.ocx.ShadowColor)));
+                return AxHost.GetColorFromOleColor(this.ocx.ShadowColor);
             }
             set {
                 if ((this.ocx == null)) {

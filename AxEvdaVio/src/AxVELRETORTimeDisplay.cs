@@ -346,7 +346,7 @@ namespace AxEvdaVio
                 // GetOleColorFromColor produces that value. The getter reverses the conversion
                 // with GetColorFromOleColor, so a named or alpha-bearing Color may not come back
                 // identical after a round trip.
-                this.ocx.DisplayColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.DisplayColor = GetOleColorFromColor(value);
             }
         }
 
@@ -372,9 +372,8 @@ namespace AxEvdaVio
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DigitColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                // Same OLE color conversion as DisplayColor, with the int result reinterpreted as
-                // uint for the control's property type.
-                this.ocx.DigitColor = ((uint)(GetOleColorFromColor(value)));
+                // Same OLE color conversion as DisplayColor.
+                this.ocx.DigitColor = GetOleColorFromColor(value);
             }
         }
 
@@ -402,7 +401,7 @@ namespace AxEvdaVio
                 }
                 // Same OLE color conversion. The control's own comment says this color applies
                 // only when BorderStyle is a 2D border.
-                this.ocx.BorderColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.BorderColor = GetOleColorFromColor(value);
             }
         }
 
@@ -429,7 +428,7 @@ namespace AxEvdaVio
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InscriptionsColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 // Same OLE color conversion as the other color properties.
-                this.ocx.InscriptionsColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.InscriptionsColor = GetOleColorFromColor(value);
             }
         }
 
