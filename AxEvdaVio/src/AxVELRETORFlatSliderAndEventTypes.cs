@@ -21,8 +21,8 @@ namespace AxEvdaVio
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
         private _INCTFlatSliderEvents_ValueChangeEventHandler ValueChangeEvent;
-        private System.EventHandler MouseUpEventEvent;
-        private System.EventHandler MouseDownEventEvent;
+        private System.EventHandler mouseUpEvent;
+        private System.EventHandler mouseDownEvent;
 
         /// <summary>
         /// This GUID must match the Clsid attribute above, because AxHost creates the control from
@@ -381,13 +381,13 @@ namespace AxEvdaVio
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                MouseUpEventEvent = (System.EventHandler)System.Delegate.Combine(MouseUpEventEvent, value);
+                mouseUpEvent = (System.EventHandler)System.Delegate.Combine(mouseUpEvent, value);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                MouseUpEventEvent = (System.EventHandler)System.Delegate.Remove(MouseUpEventEvent, value);
+                mouseUpEvent = (System.EventHandler)System.Delegate.Remove(mouseUpEvent, value);
             }
         }
         
@@ -400,13 +400,13 @@ namespace AxEvdaVio
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                MouseDownEventEvent = (System.EventHandler)System.Delegate.Combine(MouseDownEventEvent, value);
+                mouseDownEvent = (System.EventHandler)System.Delegate.Combine(mouseDownEvent, value);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                MouseDownEventEvent = (System.EventHandler)System.Delegate.Remove(MouseDownEventEvent, value);
+                mouseDownEvent = (System.EventHandler)System.Delegate.Remove(mouseDownEvent, value);
             }
         }
         
@@ -507,17 +507,17 @@ namespace AxEvdaVio
         
         internal void RaiseOnMouseUpEvent(object sender, System.EventArgs e)
         {
-            if ((this.MouseUpEventEvent != null))
+            if ((this.mouseUpEvent != null))
             {
-                this.MouseUpEventEvent(sender, e);
+                this.mouseUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnMouseDownEvent(object sender, System.EventArgs e)
         {
-            if ((this.MouseDownEventEvent != null))
+            if ((this.mouseDownEvent != null))
             {
-                this.MouseDownEventEvent(sender, e);
+                this.mouseDownEvent(sender, e);
             }
         }
     }
@@ -637,8 +637,8 @@ namespace AxEvdaVio
         /// </summary>
         public virtual void ValueChange(int value)
         {
-            _INCTFlatSliderEvents_ValueChangeEvent _INCTFlatSliderEvents_ValueChangeEvent = new _INCTFlatSliderEvents_ValueChangeEvent(value);
-            parent.RaiseOnValueChange(parent, _INCTFlatSliderEvents_ValueChangeEvent);
+            _INCTFlatSliderEvents_ValueChangeEvent e = new _INCTFlatSliderEvents_ValueChangeEvent(value);
+            parent.RaiseOnValueChange(parent, e);
         }
         public virtual void MouseUp()
         {
