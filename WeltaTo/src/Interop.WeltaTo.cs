@@ -100,7 +100,7 @@ namespace WeltaTo {
     /// to this interface fail at runtime.
     /// </summary>
     [Guid("CE839067-3630-4542-B892-50E099E4AF6E")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IAudioFile {
         
@@ -475,7 +475,7 @@ namespace WeltaTo {
     }
     
     [Guid("0D8051A4-9FCB-4A51-9572-F2E25C7C6DE7")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IAudioFileLameMp3Encoder {
         
@@ -508,7 +508,7 @@ namespace WeltaTo {
     /// Declared as IDispatch because events arrive by DispId; the DispId below must match the
     /// source interface or the handler is never invoked.
     /// </summary>
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("1B4D3749-7576-48E7-9225-47EBF66110FB")]
